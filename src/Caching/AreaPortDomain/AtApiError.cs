@@ -1,0 +1,8 @@
+namespace ElleDor
+{
+    public class AtApiError
+   {
+       public string Key { get; set; }
+       public ErrorCodeEnum Error { get; set; }
+   }
+}

@@ -1,0 +1,8 @@
+namespace ElleDor
+{
+    public abstract class BaseDto
+    {
+        protected BaseDto()
+        {}
+    }
+}

@@ -1,0 +1,25 @@
+using System; 
+using System.ComponentModel.DataAnnotations;
+using MongoDB.Bson;
+using MongoDB.Bson.Serialization.Attributes;
+using MongoDB.Bson.Serialization.IdGenerators;
+
+namespace ElleDor
+{
+    [Serializable]
+    public  class view_CRContinent
+    {
+        public int ContinentId { get; set; }
+        public string ContinentName { get; set; }
+        public string CreateUser { get; set; }
+        public DateTime? CreateDate { get; set; }
+        public string ModifyUser { get; set; }
+        public DateTime? ModifyDate { get; set; }
+        public bool? inactive { get; set; }
+        public string TextColor { get; set; }
+        public string BackColor { get; set; }
+        public string RegionCode { get; set; }
+        public string CreateFullName { get; set; }
+        public string ModifyFullName { get; set; }
+    }
+}

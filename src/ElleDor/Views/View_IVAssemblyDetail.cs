@@ -1,0 +1,44 @@
+using System;
+
+namespace ElleDor {
+    [Serializable]
+    public class view_IVAssemblyDetail {
+        public Guid AssemblyDetailId {
+            get;
+            set;
+        }
+        public Guid FK_AssemblyId {
+            get;
+            set;
+        }
+        public Guid FK_InventoryItemDetailId {
+            get;
+            set;
+        }
+        public decimal Quantity {
+            get;
+            set;
+        }
+        public decimal TotalQuantity {
+            get;
+            set;
+        }
+        public string Note {
+            get;
+            set;
+        }
+        public string LotNo {
+            get;
+            set;
+        }
+        public DateTime? LotDate {
+            get;
+            set;
+        }
+
+        public string InventoryItemName {
+            get;
+            set;
+        }
+    }
+}

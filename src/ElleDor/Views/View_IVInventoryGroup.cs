@@ -1,0 +1,42 @@
+using System;
+namespace ElleDor {
+    [Serializable]
+    public class view_IVInventoryGroup {
+        public Guid InventoryItemGroupId {
+            get;
+            set;
+        }
+        public string GroupName {
+            get;
+            set;
+        }
+        public bool Inactive {
+            get;
+            set;
+        }
+        public string CreateUser {
+            get;
+            set;
+        }
+        public System.DateTime CreateDate {
+            get;
+            set;
+        }
+        public string ModifyUser {
+            get;
+            set;
+        }
+        public DateTime? ModifyDate {
+            get;
+            set;
+        }
+        public string CreateFullName {
+            get;
+            set;
+        }
+        public string ModifyFullName {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+namespace ElleDor{
+    [Serializable]
+    public class view_MDAppType{
+        public  int Id { get; set; }
+        public  string TypeName { get; set; }
+        public  bool Inactive { get; set; }
+        public  string CreateUser { get; set; }
+        public  DateTime CreateDate { get; set; }
+        public  string ModifyUser { get; set; }
+        public  DateTime? ModifyDate { get; set; }
+        public  string CreateFullName { get; set; }
+        public  string ModifyFullName { get; set; }
+
+        public view_MDAppType(){}
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace ElleDor
+{
+    [Serializable]
+    public class view_HRMeetingRoomGroup
+    {
+        public Guid MeetingRoomGroupId { get; set; }
+
+        public string GroupName { get; set; }
+
+        public bool Inactive { get; set; }
+    }
+}

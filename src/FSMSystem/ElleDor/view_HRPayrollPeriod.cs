@@ -1,0 +1,45 @@
+using System;
+
+namespace ElleDor
+{
+    [Serializable]
+    public class view_HRPayrollPeriod
+    {
+        public Guid PayrollPeriodID { get; set; }
+
+        public Guid? FK_OrganizationID { get; set; }
+        public string ShortCode { get; set; }
+
+        public string YearMonth { get; set; }
+
+        public DateTime StartDate { get; set; }
+
+        public DateTime EndDate { get; set; }
+
+        public bool? IsLocked { get; set; }
+
+        public DateTime? CreatedDate { get; set; }
+
+        public string CreateUser { get; set; }
+
+        public DateTime? LastModifyDate { get; set; }
+
+        public string LastModifyUser { get; set; }
+
+        public bool Inactive { get; set; }
+
+        public Byte[] RowVersion { get; set; }
+        public int? SoLaoDong { get; set; }
+
+        public decimal? NgayCong { get; set; }
+
+        public decimal? GioTangCa { get; set; }
+
+        public decimal? TongThuNhap { get; set; }
+        public string CRFullName { get; set; }
+        public string ShortName { get; set; }
+        public string OrganizationName { get; set; }
+        public string UPUFullName { get; set; }
+        public string ShowName { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using ElleDor.Models;
+
+namespace ElleDor.Models
+{
+	public class IVUnitLogicOutputDto : view_IVUnit
+	{
+		public IVUnitLogicOutputDto()
+		{
+		}
+
+		
+
+	}
+}

@@ -1,0 +1,14 @@
+using ElleDor.Models;
+
+namespace ElleDor.Models
+{
+	public class MDAppDistributionLogicOutputDto : view_MDAppDistribution
+	{
+		public MDAppDistributionLogicOutputDto()
+		{
+		}
+
+		
+
+	}
+}

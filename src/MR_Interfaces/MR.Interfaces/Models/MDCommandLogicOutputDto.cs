@@ -1,0 +1,14 @@
+using ElleDor.Models;
+
+namespace ElleDor.Models
+{
+	public class MDCommandLogicOutputDto : view_MDCommand
+	{
+		public MDCommandLogicOutputDto()
+		{
+		}
+
+		
+
+	}
+}

@@ -1,0 +1,11 @@
+using ElleDor.Models;
+
+namespace ElleDor.Models
+{
+	public class MDDeviceLogicOutputDto : view_MDDevice
+	{
+		public MDDeviceLogicOutputDto()
+		{
+		}
+	}
+}

@@ -1,0 +1,14 @@
+using ElleDor.Models;
+
+namespace ElleDor.Models
+{
+	public class MenuFunctionLogicOutputDto : view_MenuFunction
+	{
+		public MenuFunctionLogicOutputDto()
+		{
+		}
+
+		
+
+	}
+}

@@ -1,0 +1,14 @@
+using ElleDor.Models;
+
+namespace ElleDor.Models
+{
+	public class MenuRoleLogicOutputDto : view_MenuRole
+	{
+		public MenuRoleLogicOutputDto()
+		{
+		}
+
+		
+
+	}
+}

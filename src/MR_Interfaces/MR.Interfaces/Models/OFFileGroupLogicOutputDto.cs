@@ -1,0 +1,14 @@
+using ElleDor.Models;
+
+namespace ElleDor.Models
+{
+	public class OFFileGroupLogicOutputDto : view_OFFileGroup
+	{
+		public OFFileGroupLogicOutputDto()
+		{
+		}
+
+		
+
+	}
+}

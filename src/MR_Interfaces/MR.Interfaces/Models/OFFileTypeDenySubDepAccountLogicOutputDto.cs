@@ -1,0 +1,14 @@
+using ElleDor.Models;
+
+namespace ElleDor.Models
+{
+	public class OFFileTypeDenySubDepAccountLogicOutputDto : view_OFFileTypeDenySubDepAccount
+	{
+		public OFFileTypeDenySubDepAccountLogicOutputDto()
+		{
+		}
+
+		
+
+	}
+}

@@ -1,0 +1,14 @@
+using ElleDor.Models;
+
+namespace ElleDor.Models
+{
+	public class OFFileUserLogicOutputDto : view_OFFileUser
+	{
+		public OFFileUserLogicOutputDto()
+		{
+		}
+
+		
+
+	}
+}

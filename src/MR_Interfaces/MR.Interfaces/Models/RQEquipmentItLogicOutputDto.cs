@@ -1,0 +1,14 @@
+using ElleDor.Models;
+
+namespace ElleDor.Models
+{
+	public class RQEquipmentItLogicOutputDto : view_RQEquipmentIt
+	{
+		public RQEquipmentItLogicOutputDto()
+		{
+		}
+
+		
+
+	}
+}

@@ -1,0 +1,14 @@
+using ElleDor.Models;
+
+namespace ElleDor.Models
+{
+	public class SysServerLogicOutputDto : view_SysServer
+	{
+		public SysServerLogicOutputDto()
+		{
+		}
+
+		
+
+	}
+}

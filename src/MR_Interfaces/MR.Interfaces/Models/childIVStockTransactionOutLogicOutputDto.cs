@@ -1,0 +1,11 @@
+using ElleDor.Models;
+
+namespace ElleDor.Models
+{
+	public class childIVStockTransactionOutLogicOutputDto : view_IVStockTransactionOutDetail
+	{
+        public childIVStockTransactionOutLogicOutputDto()
+        {
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using ElleDor.Models;
+
+namespace ElleDor.Models
+{
+	public class MDAppTypeLogicOutputDto : view_MDAppType
+	{
+		public MDAppTypeLogicOutputDto()
+		{
+		}
+
+		
+
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+
+namespace ElleDor
+{
+	[Serializable]
+	public class IVStockInventoryItem
+	{
+		public System.Guid StockInventoryId {get;set;}
+		public System.Guid? FK_StockId {get;set;}
+		public System.Guid? FK_InventoryItemId {get;set;}
+		public System.Decimal InitQUantity {get;set;}
+		public System.Decimal InQuantity {get;set;}
+		public System.Decimal OutQuantity {get;set;}
+		public System.String DataPeriod {get;set;}
+		public System.Int32? FK_StockInventoryStatusId {get;set;}
+		public System.Guid? RefId {get;set;}
+	}
+}

@@ -1,0 +1,6 @@
+namespace ElleDor.Models
+{
+    public class HRContractLogicOutputDto  : view_HRContract
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ElleDor.Models
+{
+    public class HRDocumentLogicOutputDto : view_HRDocument
+    {
+    }
+}

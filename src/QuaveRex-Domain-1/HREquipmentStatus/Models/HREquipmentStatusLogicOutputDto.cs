@@ -1,0 +1,6 @@
+namespace ElleDor.Models
+{
+    public class HREquipmentStatusLogicOutputDto : view_HREquipmentStatus
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ElleDor.Models
+{
+    public class HRMeetingRoomGroupLogicOutputDto : view_HRMeetingRoomGroup
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace ElleDor
+{
+    [Serializable()]
+    public class ITAssetStatus
+    {
+        [Required]
+        public int StatusId { get; set; }
+        [Required]
+        public string StatusName { get; set; }
+        [Required]
+        public string Color { get; set; }
+    }
+}

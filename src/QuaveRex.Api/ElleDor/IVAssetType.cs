@@ -1,0 +1,13 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace ElleDor
+{
+    [Serializable()]
+    public class IVAssetType
+    {
+        public int Id { get; set; }
+        public string AssetName { get; set; }
+        public string Color { get; set; }
+    }
+}

@@ -1,0 +1,24 @@
+using System; 
+using System.ComponentModel.DataAnnotations;
+using MongoDB.Bson;
+using MongoDB.Bson.Serialization.Attributes;
+using MongoDB.Bson.Serialization.IdGenerators;
+
+namespace ElleDor
+{
+    [Serializable]
+    public class TKTicketStatus
+    {
+        public Guid StatusId { get; set; }
+        public string StatusName { get; set; }
+        public string TextColor { get; set; }
+        public string BackColor { get; set; }
+        public string CreateUser { get; set; }
+        public DateTime CreateDate { get; set; }
+        public string ModifyUser { get; set; }
+        public DateTime? ModifyDate { get; set; }
+        public bool Inactive { get; set; }
+        public bool? CanChange { get; set; }
+        public int? SortIndex { get; set; }
+    }
+}

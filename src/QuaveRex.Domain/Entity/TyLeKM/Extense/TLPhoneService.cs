@@ -1,0 +1,23 @@
+using System; 
+using System.ComponentModel.DataAnnotations;
+using MongoDB.Bson;
+using MongoDB.Bson.Serialization.Attributes;
+using MongoDB.Bson.Serialization.IdGenerators;
+
+namespace ElleDor
+{
+    [Serializable]
+    public class TLPhoneService
+    {
+        public int Id { get; set; }
+        public string TenGoiCuoc { get; set; }
+        public int ThanhToan { get; set; }
+        public int? TienCuocCoDinh { get; set; }
+        public DateTime CreateDate { get; set; }
+        public string CreateUser { get; set; }
+        public DateTime? ModifyDate { get; set; }
+        public string ModifyUser { get; set; }
+        public bool Inactive { get; set; }
+        public string FK_Provider { get; set; }
+    }
+}

@@ -1,0 +1,5 @@
+namespace ElleDor.Models;
+
+public class HRPayrollLogicOutputDto : view_HRPayroll
+{
+}

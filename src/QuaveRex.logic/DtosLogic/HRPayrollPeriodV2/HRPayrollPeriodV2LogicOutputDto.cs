@@ -1,0 +1,5 @@
+namespace ElleDor.Models;
+
+public class HRPayrollPeriodV2LogicOutputDto : view_HRPayrollPeriod
+{
+}

@@ -1,0 +1,5 @@
+namespace ElleDor.Models;
+
+public class HRPositionLogicOutputDto : view_HRPosition
+{
+}

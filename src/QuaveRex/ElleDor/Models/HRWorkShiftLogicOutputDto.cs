@@ -1,0 +1,6 @@
+namespace ElleDor.Models
+{
+    public class HRWorkShiftLogicOutputDto: view_HRWorkShift
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElleDor.Models
+{
+    public class ITAssetGroupLogicOutputDto: view_ITAssetGroup
+    {
+
+    }
+}

@@ -1,0 +1,6 @@
+namespace ElleDor.Models
+{
+    public class IVInventoryLedgerLogicOutputDto: view_IVInventoryLedger
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ElleDor.Models
+{
+    public class IVStockLogicOutputDto: view_IVStock    
+    {
+    }
+}

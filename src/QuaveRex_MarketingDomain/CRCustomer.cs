@@ -1,0 +1,39 @@
+using System;
+
+namespace ElleDor
+{
+    [Serializable]
+    public class CRCustomer
+    {
+        public Guid CustomerId { get; set; }
+        public string CustomerCode { get; set; }
+        public string CustomerName { get; set; }
+        public string Address { get; set; }
+        public string Notes { get; set; }
+        public string Describe { get; set; }
+        public string Email { get; set; }
+        public string PhoneNumbers { get; set; }
+        public Guid? FK_StateExchangingId { get; set; }
+        public Guid? FK_RegularCareId { get; set; }
+        public Guid? FK_StatusId { get; set; }
+        public Guid? FK_CustomerSourceId { get; set; }
+        public Guid? FK_TypeRFQId { get; set; }
+        public string CreateUser { get; set; }
+        public DateTime? CreateDate { get; set; }
+        public string ModifyUser { get; set; }
+        public DateTime? ModifyDate { get; set; }
+        public DateTime? InquiryDate { get; set; }
+        public string FK_UserSales { get; set; }
+        public string FK_AdminSales { get; set; }
+        public string CustomerWeb { get; set; }
+        public bool? inactive { get; set; }
+        public int? FK_CountryId { get; set; }
+        public int? FK_ContinentId { get; set; }
+        public bool? IsCustomer { get; set; }
+        public Guid? FK_OrganizationId { get; set; }
+        public Guid? FK_FairId { get; set; }
+        public string Company { get; set; }
+        public string TestProducts { get; set; }
+        public int? FK_EvaluateId { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace ElleDor.Models
+{
+    public class CRTypeRFQLogicInputDto
+    {
+		public System.String TypeRFQName { get; set; }
+		public System.String CreateUser { get; set; }
+		public System.String ModifyUser { get; set; }
+		public System.String TextColor { get; set; }
+		public System.String BackColor { get; set; }
+    }
+}

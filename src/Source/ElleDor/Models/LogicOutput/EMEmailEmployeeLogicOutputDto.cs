@@ -1,0 +1,6 @@
+namespace ElleDor.Models
+{
+    public class EMEmailEmployeeLogicOutputDto : view_EMEmailEmployee
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ElleDor.Models
+{
+    public class GLLineLogicOutputDto : view_GLLine
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ElleDor.Models
+{
+    public class GLOrderTypeLogicOutputDto : view_GLOrderType
+    {
+    }
+}

@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+namespace ElleDor
+{
+	/// <summary>
+	/// Class Dto lấy dữ liệu Menu
+	/// </summary>
+	public class MenuHelper_GetDataMenuOutput
+	{
+		/// <summary>
+		/// Danh sách Menu
+		/// </summary>
+		public  List<MenuHelper_MenuFunctionOutput> listMenu { get; set; }
+
+		/// <summary>
+		/// Danh sách Sub Group
+		/// </summary>
+		public List<MenuHelper_MenuFunctionSubGroupOutput> listSubGroup { get; set; }
+
+		/// <summary>
+		/// Danh sách Group
+		/// </summary>
+		public List<MenuHelper_MenuFunctionGroupOutput> listGroup { get; set; }
+
+		}
+	}

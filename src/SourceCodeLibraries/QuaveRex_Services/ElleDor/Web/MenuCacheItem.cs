@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+
+namespace ElleDor.Web
+    {
+    public class MenuCacheItem
+        {
+        public string Id { get; set; }
+        public string Icon { get; set; }
+        public string ParrentName { get; set; }
+
+        /// <summary>
+        /// Danh sách Menu
+        /// </summary>
+        public List<MenuCache> MenuList { get; set; }
+        }
+    }

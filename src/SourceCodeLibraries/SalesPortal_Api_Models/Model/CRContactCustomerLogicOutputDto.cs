@@ -1,0 +1,6 @@
+namespace ElleDor.Models
+{
+    public  class CRContactCustomerLogicOutputDto:view_CRContactCustomer
+    {
+    }
+}

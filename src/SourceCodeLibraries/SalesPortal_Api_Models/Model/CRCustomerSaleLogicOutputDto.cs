@@ -1,0 +1,6 @@
+namespace ElleDor.Models
+{
+    public  class CRCustomerSaleLogicOutputDto:view_CRCustomerSale
+    {
+    }
+}

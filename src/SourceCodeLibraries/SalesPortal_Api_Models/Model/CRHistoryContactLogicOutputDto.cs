@@ -1,0 +1,6 @@
+namespace ElleDor.Models
+{
+    public class CRHistoryContactLogicOutputDto : view_CRHistoryContact
+    {
+    }
+}

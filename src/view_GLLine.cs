@@ -1,0 +1,23 @@
+using System;
+
+namespace ElleDor
+{
+    [Serializable]
+    public class view_GLLine
+    {
+
+        public string Id { get; set; }
+        public string LineName { get; set; }
+        public DateTime? LastUpdate { get; set; }
+        public string UserUpdate { get; set; }
+        public DateTime? CreateDate { get; set; }
+        public string CreateUser { get; set; }
+        public bool Inactive { get; set; }
+
+        public string CreateFullName { get; set; }
+        public string ModifyFullName { get; set; }
+
+
+
+    }
+}

@@ -1,0 +1,112 @@
+using System;
+
+namespace ElleDor
+{
+    [Serializable]
+    public class view_GLOrder
+    {
+
+        public Guid Id { get; set; }
+        public string SoPi { get; set; }
+        public string Note { get; set; }
+        public DateTime NgayOrder { get; set; }
+        public string FK_GLLine { get; set; }
+        public Guid FK_GLOrderType { get; set; }
+        public Guid FK_HROrganization { get; set; }
+        public DateTime NgayHenGiaoHang { get; set; }
+        public bool? KtKeToanIsCocDonHang { get; set; }
+        public DateTime? KtKeToanNgayNhanCoc { get; set; }
+        public string KtKeToanGhiChu { get; set; }
+        public bool? SANhanThietKe { get; set; }
+        public DateTime? SANhanNgayGuiThietKe { get; set; }
+        public DateTime? SANhanNgayChotThietKe { get; set; }
+        public string SANhanNote { get; set; }
+        public bool? SAThungKhayIsThietKe { get; set; }
+        public DateTime? SAThungKhayNgayGuiThietKe { get; set; }
+        public DateTime? SAThungKhayNgayChotThietKe { get; set; }
+        public string SAThungKhayNOTE { get; set; }
+        public bool? TMLonChaiIsTinhTrang { get; set; }
+        public DateTime? TMLonChaiNgayDat { get; set; }
+        public DateTime? TMLonChaiNgayVe { get; set; }
+        public string TMLonChaiNote { get; set; }
+        public string TMLonChaiNoteDP { get; set; }
+        public bool? TMNapIsTinhTrang { get; set; }
+        public DateTime? TMNapNgayDat { get; set; }
+        public DateTime? TMNapNgayVe { get; set; }
+        public string TMNapNote { get; set; }
+        public string TMNapNoteDP { get; set; }
+        public bool? TMNhanIsTinhTrang { get; set; }
+        public DateTime? TMNhanNgayDat { get; set; }
+        public DateTime? TMNhanNgayVe { get; set; }
+        public string TMNhanNote { get; set; }
+        public string TMNhanNoteDP { get; set; }
+        public bool? TMThungKhayIsTinhTrang { get; set; }
+        public DateTime? TMThungKhayNgayDat { get; set; }
+        public DateTime? TMThungKhayNgayVe { get; set; }
+        public string TMThungKhayNote { get; set; }
+        public string TMThungKhayNoteDP { get; set; }
+        public bool? TMPhuKienDongGoiIsTinhTrang { get; set; }
+        public DateTime? TMPhuKienDongGoiNgayDat { get; set; }
+        public DateTime? TMPhuKienDongGoiNgayVe { get; set; }
+        public string TMPhuKienDongGoiNote { get; set; }
+        public string TMPhuKienDongGoiNoteDP { get; set; }
+        public DateTime? SXLichSXNgayBDSanXuat { get; set; }
+        public DateTime? SXLichSXNgayKTSanXuat { get; set; }
+        public bool? SXLichSXNgayXNIsSanXuat { get; set; }
+        public DateTime? SXLichSXNgayXNSanXuat { get; set; }
+        public string SXLichSXNoteSanXuat { get; set; }
+        public string SXLichSXLyDoChuaCoLich { get; set; }
+        public DateTime? SXLichDGNgay { get; set; }
+        public string SXLichDGLyDoChuaCoLich { get; set; }
+        public bool? XNBookingTinhTrang { get; set; }
+        public DateTime? XNBookingNgayCutOff { get; set; }
+        public bool? XNVanChuyenIsXacNhanKipBooking { get; set; }
+        public DateTime? XNVanChuyenNgayKeoCont { get; set; }
+        public DateTime? XNVanChuyenXacNhanLenTau { get; set; }
+        public DateTime? XNVanChuyenDuKienDen { get; set; }
+        public string KTThuNoDebitNote { get; set; }
+        public string KTThuNoThuBalance { get; set; }
+        public bool? KTThuNoXacNhanRelease { get; set; }
+        public string KTThuNoTraChungTu { get; set; }
+        public string XNVanChuyenNote { get; set; }
+        public DateTime LastUpdate { get; set; }
+        public string UserUpdate { get; set; }
+        public DateTime CreateDate { get; set; }
+        public string CreateUser { get; set; }
+        public bool Inactive { get; set; }
+        public string ComputerWorking { get; set; }
+        public string CreateUserFullName { get; set; }
+        public string UserUpdateFullName { get; set; }
+        public string OrderTypeName { get; set; }
+        public string ShortName { get; set; }
+        public string OrganizationName { get; set; }
+        public string LineName { get; set; }
+        public string StatusOrder { get; set; }
+        public DateTime? NgayHoanThanh { get; set; }
+        public int? TrackingStatus { get; set; }
+        public string TrackingStatusName { get; set; }
+        public DateTime? QCCheckDate { get; set; }
+        public string QCCheckNote { get; set; }
+        public DateTime? QACheckDate { get; set; }
+        public string QAChecknote { get; set; }
+        public string QAPartNumber { get; set; }
+        public int? DateDiffVal { get; set; }
+        public int WarningData { get; set; }
+        public int? LateDiffVal { get; set; }
+        public int LateWarningData { get; set; }
+        public int? FileAttach { get; set; }
+        public string ADFullName { get; set; }
+        public string FK_SaleAdmin { get; set; }
+        public Guid? FK_SubDepartmentID { get; set; }
+        public string SubDepartmentName { get; set; }
+        public Guid? FK_CutomerDataId { get; set; }
+        public string DeliveryMethod { get; set; }
+        public decimal? ContainerTotal { get; set; }
+        public string FK_FromPort { get; set; }
+        public string FK_ToPort { get; set; }
+        public string PortNote { get; set; }
+        public string PaymentCondition { get; set; }
+        public int? FK_Country { get; set; }
+        public string SoDH { get; set; }
+    }
+}

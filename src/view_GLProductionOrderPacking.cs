@@ -1,0 +1,16 @@
+using System;
+
+namespace ElleDor
+{
+    [Serializable]
+    public class view_GLProductionOrderPacking
+    {
+        public int PackingId { get; set; }
+        public string Packaging { get; set; }
+        public string Volume { get; set; }
+        public decimal? Specifications { get; set; }
+        public string Cases { get; set; }
+        public decimal? QuantityOfCont { get; set; }
+        public string PackingName { get; set; }
+    }
+}
