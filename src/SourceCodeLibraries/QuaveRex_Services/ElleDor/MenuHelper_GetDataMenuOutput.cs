@@ -10,17 +10,17 @@ namespace ElleDor
 		/// <summary>
 		/// Danh sách Menu
 		/// </summary>
-		public  List<MenuHelper_MenuFunctionOutput> listMenu { get; set; }
+		public  List<view_MenuFunction> listMenu { get; set; }
 
 		/// <summary>
 		/// Danh sách Sub Group
 		/// </summary>
-		public List<MenuHelper_MenuFunctionSubGroupOutput> listSubGroup { get; set; }
+		public List<MenuFunctionGroup> listSubGroup { get; set; }
 
 		/// <summary>
 		/// Danh sách Group
 		/// </summary>
-		public List<MenuHelper_MenuFunctionGroupOutput> listGroup { get; set; }
+		public List<MenuFunctionGroup> listGroup { get; set; }
 
 		}
 	}

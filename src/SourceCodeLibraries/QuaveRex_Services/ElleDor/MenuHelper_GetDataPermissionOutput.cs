@@ -15,6 +15,6 @@ namespace ElleDor
 		/// <summary>
 		/// Danh sách Phần quyền
 		/// </summary>
-		public List<MenuHelper_MenuFunctionPermissonOutput> listPermisson { get; set; }
+		public List<MenuFunction_Account> listPermisson { get; set; }
 	}
 	}

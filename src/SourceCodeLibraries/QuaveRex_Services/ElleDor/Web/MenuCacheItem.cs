@@ -11,6 +11,6 @@ namespace ElleDor.Web
         /// <summary>
         /// Danh sách Menu
         /// </summary>
-        public List<MenuCache> MenuList { get; set; }
+        public List<view_GExpWMenu> MenuList { get; set; }
         }
     }

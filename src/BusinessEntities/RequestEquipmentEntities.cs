@@ -1,0 +1,11 @@
+using System;
+
+namespace ElleDor
+{
+    #region prop view_RQEquipmentIt
+    [Serializable]
+    public class view_RQEquipmentIt : RQEquipmentIt
+    {
+    }
+    #endregion
+}

@@ -1,0 +1,6 @@
+namespace ElleDor
+{
+    public enum ErrorCodeEnum
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ElleDor.API
+{
+    public enum ApiStatus
+    {
+        Normal,
+        UnhandleError,
+        LogicError
+    }
+}
