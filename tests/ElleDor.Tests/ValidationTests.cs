@@ -10,14 +10,14 @@ namespace ElleDor.Tests
 {
     public class ValidationTests
     {
-        internal static List<ValidationResult> Validate(object input)
+        private static List<ValidationResult> Validate(object input)
         {
             var results = new List<ValidationResult>();
             Validator.TryValidateObject(input, new ValidationContext(input), results, validateAllProperties: true);
             return results;
         }
 
-        internal static MenuFunctionLogicInputDto FilledMenuFunction() => new MenuFunctionLogicInputDto
+        private static MenuFunctionLogicInputDto FilledMenuFunction() => new MenuFunctionLogicInputDto
         {
             Id = "MF01", Title = "Menu", ControllerName = "Menu", AcctionName = "Index",
             FK_MenuGroup = "G01", CreateUser = "admin", UpdateUser = "admin",
