@@ -46,6 +46,9 @@ namespace ElleDor.Tests
             Assert.False(failed.IsOk);
             Assert.Equal("error", failed.DebugException);
             Assert.Equal(ApiStatus.UnhandleError, failed.Status);
+            ApiResult asBase = failed;
+            Assert.False(asBase.IsOk);
+            Assert.Equal(ApiStatus.UnhandleError, asBase.Status);
             var json = JsonSerializer.Serialize(failed);
             Assert.Contains("\"IsOk\":false", json);
             Assert.DoesNotContain("\"IsOk\":true", json);

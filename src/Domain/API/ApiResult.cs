@@ -63,12 +63,12 @@ namespace ElleDor.API
         /// <summary>
         /// Có chạy hay không
         /// </summary>
-        public new bool IsOk { get; set; }
+        public new bool IsOk { get => base.IsOk; set => base.IsOk = value; }
 
         /// <summary>
         /// Thông điệp trả về
         /// </summary>
-        public new ApiStatus Status { get; set; }
+        public new ApiStatus Status { get => base.Status; set => base.Status = value; }
 
         /// <summary>
         /// Kết quả trả về

@@ -10,8 +10,8 @@ namespace ElleDor.Models
 		public System.Guid FK_CustomerContact { get; set; }
 		[Required(ErrorMessage = "FK_Sale Not Empty")]
 		public string FK_Sale { get; set; }
-		[Required(ErrorMessage = "FK_Factory Not Empty")]
 		public string RelatedSubDepartments { get; set; }
+		[Required(ErrorMessage = "FK_Factory Not Empty")]
 		public int FK_Factory { get; set; }
 		[Required(ErrorMessage = "Reason Not Empty")]
 		public string Reason { get; set; }
